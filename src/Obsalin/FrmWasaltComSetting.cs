@@ -155,7 +155,7 @@ namespace Obsalin
             LblOptions.Text = co.Options;
             IsSaveOnlyHasPhone.Text = co.IsSaveOnlyHasPhone;
             LblInterval.Text = co.Interval;
-            LblIntervalList.Text = co.GetDetail;
+            LblIntervalList.Text = co.GetList;
             LblIntervalNextPage.Text = co.NextPage;
             LblIntervalDetail.Text = co.GetDetail;
             LblSecond1.Text = co.Seconds;
