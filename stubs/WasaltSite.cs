@@ -24,14 +24,22 @@ namespace Obsalin
             var listener = new HttpListener();
             listener.Prefixes.Add($"http://127.0.0.1:{port}/");
             listener.Start();
-            new Thread(() =>
-            {
-                while (listener.IsListening)
-                {
-                    try { Answer(data, listener.GetContext()); } catch (Exception) { }
-                }
-            }) { IsBackground = true }.Start();
+            Next(listener, data);
             return listener;
+        }
+
+        private static void Next(HttpListener listener, JObject data)
+        {
+            listener.BeginGetContext(result =>
+            {
+                try
+                {
+                    var context = listener.EndGetContext(result);
+                    Next(listener, data);
+                    Answer(data, context);
+                }
+                catch (Exception) { }
+            }, null);
         }
 
         private static void Answer(JObject data, HttpListenerContext context)
