@@ -2,6 +2,7 @@
  * Stand-in for the SunnyUI control library (Sunny.UI), which no registry here serves: each control
  * is the plain Windows Forms one, and UIEditForm is an edit dialog with OK and Cancel at its bottom.
  */
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -14,13 +15,18 @@ namespace Sunny.UI
 
         public UIEditForm()
         {
-            var buttons = new FlowLayoutPanel { Size = new Size(170, 36), FlowDirection = FlowDirection.RightToLeft, Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
-            buttons.Location = new Point(ClientSize.Width - buttons.Width, ClientSize.Height - buttons.Height);
-            buttons.Controls.Add(btnCancel);
-            buttons.Controls.Add(btnOK);
-            Controls.Add(buttons);
+            btnOK.Anchor = btnCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            Controls.Add(btnOK);
+            Controls.Add(btnCancel);
             AcceptButton = btnOK;
             CancelButton = btnCancel;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            btnCancel.Location = new Point(ClientSize.Width - btnCancel.Width - 8, ClientSize.Height - btnCancel.Height - 8);
+            btnOK.Location = new Point(btnCancel.Left - btnOK.Width - 8, btnCancel.Top);
+            base.OnLoad(e);
         }
     }
 

@@ -74,7 +74,7 @@ public class PluginTests : IDisposable
     }
 
     [Fact]
-    public void RunFollowsSearchInputsTargetLimitAndPhoneSetting()
+    public void RunFollowsSearchInputsTargetLimitIntervalAndPhoneSetting()
     {
         Run("garden villa", "villa");
         Assert.Equal("Blocked Seller|+966500000009|https://blocked.example/a3", Leads());
@@ -84,7 +84,10 @@ public class PluginTests : IDisposable
         Assert.Contains(Session.Results, l => l.Name == "Sara" && l.Phone == null);
         Assert.Equal((4, 2, 0), (Session.JmlInsert, Session.JmlUpdate, Session.JmlIgnored));
 
+        Session.Cfg.IntervalDetailMin = Session.Cfg.IntervalDetailMax = 1;
+        var started = DateTime.Now;
         Run(limit: "1");
+        Assert.True(DateTime.Now - started >= TimeSpan.FromSeconds(1));
         Assert.Equal("Ahmed Realty|+966500000007|https://wasalt.com/property/a1", Leads());
         Assert.DoesNotContain(Session.Logs, l => l.Text.EndsWith("page=2"));
     }
