@@ -10,7 +10,7 @@ namespace Sunny.UI
 {
     public class UIEditForm : Form
     {
-        protected Button btnOK = new Button { Name = "btnOK", Text = "OK", DialogResult = DialogResult.OK };
+        protected Button btnOK = new Button { Name = "btnOK", Text = "OK" };
         protected Button btnCancel = new Button { Name = "btnCancel", Text = "Cancel", DialogResult = DialogResult.Cancel };
 
         public UIEditForm()
@@ -22,8 +22,21 @@ namespace Sunny.UI
             CancelButton = btnCancel;
         }
 
+        private bool keepOpen;
+
+        /// <summary>
+        /// As in a Windows Forms dialog, a Click handler of btnOK that sets None keeps the dialog open;
+        /// otherwise it closes with OK after those handlers (Mono would close it before them).
+        /// </summary>
+        public new DialogResult DialogResult
+        {
+            get => base.DialogResult;
+            set { keepOpen = value == DialogResult.None; base.DialogResult = value; }
+        }
+
         protected override void OnLoad(EventArgs e)
         {
+            btnOK.Click += (sender, args) => { if (!keepOpen) base.DialogResult = DialogResult.OK; keepOpen = false; };
             btnCancel.Location = new Point(ClientSize.Width - btnCancel.Width - 8, ClientSize.Height - btnCancel.Height - 8);
             btnOK.Location = new Point(btnCancel.Left - btnOK.Width - 8, btnCancel.Top);
             base.OnLoad(e);

@@ -51,6 +51,18 @@ public class SettingTests
     }
 
     [Fact]
+    public void OkWithAnIntervalThatIsNoNumberSavesNothingAndKeepsTheDialogOpen()
+    {
+        var form = Open();
+        Find<TextBox>(form, "Username").Text = "user";
+        Find<TextBox>(form, "IntervalListMin").Text = "7";
+        Find<TextBox>(form, "IntervalDetailMax").Text = "ten";
+        Ok(form);
+        Assert.Equal(DialogResult.None, form.DialogResult);
+        Assert.Equal(("", 1), (Session.Cfg.Username, Session.Cfg.IntervalListMin));
+    }
+
+    [Fact]
     public void ResetPutsTheDefaultsBack()
     {
         Session.Cfg.IntervalDetailMax = 99;

@@ -96,6 +96,8 @@ namespace Obsalin
                 if (IntervalDetailMax.Text == "") IntervalDetailMax.Text = "30";
 
                 if (FilterUrls.Text.Right(1) == ",") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
+                // Every interval is read before the first is saved, so a value that is not a number saves none of them.
+                foreach (var box in new[] { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax }) Convert.ToInt32(box.Text);
 
                 idx = 3;
                 Session.Cfg.Username = Username.Text;
@@ -109,11 +111,13 @@ namespace Obsalin
                 Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.FilterUrls = FilterUrls.Text;
 
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex)
             {
                 App.Debug($"FrmWasaltComSetting.btnOK_Click({idx}) exception: {ex.Message}");
+                // The dialog stays open, so the value can be corrected or the dialog cancelled.
+                DialogResult = DialogResult.None;
             }
         }
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
