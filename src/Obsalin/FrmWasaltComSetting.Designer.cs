@@ -234,7 +234,7 @@ namespace Obsalin
             this.Controls.Add(this.BtnReset);
             this.Name = "FrmWasaltComSetting";
             this.StartPosition = FormStartPosition.CenterParent;
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmWasaltComSetting_Load);
             this.ResumeLayout(false);
         }
     }

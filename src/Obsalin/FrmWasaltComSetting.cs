@@ -63,7 +63,7 @@ namespace Obsalin
             Session.Cfg.PhoneFormat = PhoneFormat.Text;
             if (SdhInit) SetFilterPhoneInitial();
         }
-        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        private void FrmWasaltComSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
