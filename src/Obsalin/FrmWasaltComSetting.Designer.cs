@@ -30,17 +30,17 @@ namespace Obsalin
             this.LblInterval = new UILabel();
             this.LblIntervalList = new UILabel();
             this.IntervalListMin = new UITextBox();
-            this.uiLabel11 = new UILabel();
+            this.LblDash1 = new UILabel();
             this.IntervalListMax = new UITextBox();
             this.LblSecond1 = new UILabel();
             this.LblIntervalNextPage = new UILabel();
             this.IntervalNextPageMin = new UITextBox();
-            this.uiLabel7 = new UILabel();
+            this.LblDash2 = new UILabel();
             this.IntervalNextPageMax = new UITextBox();
             this.LblSecond2 = new UILabel();
             this.LblIntervalDetail = new UILabel();
             this.IntervalDetailMin = new UITextBox();
-            this.uiLabel1 = new UILabel();
+            this.LblDash3 = new UILabel();
             this.IntervalDetailMax = new UITextBox();
             this.LblSecond3 = new UILabel();
             this.LblFilterUrls = new UILabel();
@@ -129,12 +129,12 @@ namespace Obsalin
             this.IntervalListMin.Width = 50;
             this.IntervalListMin.Name = "IntervalListMin";
             this.TabOptions.Controls.Add(this.IntervalListMin);
-            // uiLabel11
-            this.uiLabel11.Location = new Point(248, 283);
-            this.uiLabel11.AutoSize = true;
-            this.uiLabel11.Name = "uiLabel11";
-            this.uiLabel11.Text = "-";
-            this.TabOptions.Controls.Add(this.uiLabel11);
+            // LblDash1
+            this.LblDash1.Location = new Point(248, 283);
+            this.LblDash1.AutoSize = true;
+            this.LblDash1.Name = "LblDash1";
+            this.LblDash1.Text = "-";
+            this.TabOptions.Controls.Add(this.LblDash1);
             // IntervalListMax
             this.IntervalListMax.Location = new Point(262, 280);
             this.IntervalListMax.Width = 50;
@@ -155,12 +155,12 @@ namespace Obsalin
             this.IntervalNextPageMin.Width = 50;
             this.IntervalNextPageMin.Name = "IntervalNextPageMin";
             this.TabOptions.Controls.Add(this.IntervalNextPageMin);
-            // uiLabel7
-            this.uiLabel7.Location = new Point(248, 313);
-            this.uiLabel7.AutoSize = true;
-            this.uiLabel7.Name = "uiLabel7";
-            this.uiLabel7.Text = "-";
-            this.TabOptions.Controls.Add(this.uiLabel7);
+            // LblDash2
+            this.LblDash2.Location = new Point(248, 313);
+            this.LblDash2.AutoSize = true;
+            this.LblDash2.Name = "LblDash2";
+            this.LblDash2.Text = "-";
+            this.TabOptions.Controls.Add(this.LblDash2);
             // IntervalNextPageMax
             this.IntervalNextPageMax.Location = new Point(262, 310);
             this.IntervalNextPageMax.Width = 50;
@@ -181,12 +181,12 @@ namespace Obsalin
             this.IntervalDetailMin.Width = 50;
             this.IntervalDetailMin.Name = "IntervalDetailMin";
             this.TabOptions.Controls.Add(this.IntervalDetailMin);
-            // uiLabel1
-            this.uiLabel1.Location = new Point(248, 343);
-            this.uiLabel1.AutoSize = true;
-            this.uiLabel1.Name = "uiLabel1";
-            this.uiLabel1.Text = "-";
-            this.TabOptions.Controls.Add(this.uiLabel1);
+            // LblDash3
+            this.LblDash3.Location = new Point(248, 343);
+            this.LblDash3.AutoSize = true;
+            this.LblDash3.Name = "LblDash3";
+            this.LblDash3.Text = "-";
+            this.TabOptions.Controls.Add(this.LblDash3);
             // IntervalDetailMax
             this.IntervalDetailMax.Location = new Point(262, 340);
             this.IntervalDetailMax.Width = 50;
